@@ -1438,4 +1438,251 @@ namespace Mirinex.ISDS.Access {
             this.GetUserInfoFromLogin = GetUserInfoFromLogin;
         }
     }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetUserInfoFromLoginResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserInfoFromLoginResponse", Namespace="http://isds.czechpoint.cz/v20", Order=0)]
+        public tGetUserInfoOutput GetUserInfoFromLoginResponse1;
+        
+        public GetUserInfoFromLoginResponse() {
+        }
+        
+        public GetUserInfoFromLoginResponse(tGetUserInfoOutput GetUserInfoFromLoginResponse1) {
+            this.GetUserInfoFromLoginResponse1 = GetUserInfoFromLoginResponse1;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetUserInfoFromLogin2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://isds.czechpoint.cz/v20", Order=0)]
+        public tDummyInput GetUserInfoFromLogin2;
+        
+        public GetUserInfoFromLogin2Request() {
+        }
+        
+        public GetUserInfoFromLogin2Request(tDummyInput GetUserInfoFromLogin2) {
+            this.GetUserInfoFromLogin2 = GetUserInfoFromLogin2;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class GetUserInfoFromLogin2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUserInfoFromLogin2Response", Namespace="http://isds.czechpoint.cz/v20", Order=0)]
+        public tGetUserInfoOutput2 GetUserInfoFromLogin2Response1;
+        
+        public GetUserInfoFromLogin2Response() {
+        }
+        
+        public GetUserInfoFromLogin2Response(tGetUserInfoOutput2 GetUserInfoFromLogin2Response1) {
+            this.GetUserInfoFromLogin2Response1 = GetUserInfoFromLogin2Response1;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
+    public enum tDbType {
+        
+        /// <remarks/>
+        FO,
+        
+        /// <remarks/>
+        PFO,
+        
+        /// <remarks/>
+        PFO_ADVOK,
+        
+        /// <remarks/>
+        PFO_DANPOR,
+        
+        /// <remarks/>
+        PFO_INSSPR,
+        
+        /// <remarks/>
+        PFO_AUDITOR,
+        
+        /// <remarks/>
+        PO,
+        
+        /// <remarks/>
+        PO_ZAK,
+        
+        /// <remarks/>
+        PO_REQ,
+        
+        /// <remarks/>
+        OVM,
+        
+        /// <remarks/>
+        OVM_NOTAR,
+        
+        /// <remarks/>
+        OVM_EXEKUT,
+        
+        /// <remarks/>
+        OVM_REQ,
+        
+        /// <remarks/>
+        OVM_FO,
+        
+        /// <remarks/>
+        OVM_PFO,
+        
+        /// <remarks/>
+        OVM_PO,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
+    public enum tUserType {
+        
+        /// <remarks/>
+        PRIMARY_USER,
+        
+        /// <remarks/>
+        ENTRUSTED_USER,
+        
+        /// <remarks/>
+        ADMINISTRATOR,
+        
+        /// <remarks/>
+        OFFICIAL,
+        
+        /// <remarks/>
+        OFFICIAL_CERT,
+        
+        /// <remarks/>
+        LIQUIDATOR,
+        
+        /// <remarks/>
+        RECEIVER,
+        
+        /// <remarks/>
+        GUARDIAN,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
+    public partial class tDbReqStatus {
+        
+        private string dbStatusCodeField;
+        
+        private string dbStatusMessageField;
+        
+        private string dbStatusRefNumberField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dbStatusCode {
+            get {
+                return this.dbStatusCodeField;
+            }
+            set {
+                this.dbStatusCodeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public string dbStatusMessage {
+            get {
+                return this.dbStatusMessageField;
+            }
+            set {
+                this.dbStatusMessageField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string dbStatusRefNumber {
+            get {
+                return this.dbStatusRefNumberField;
+            }
+            set {
+                this.dbStatusRefNumberField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
+    public partial class tDummyInput {
+        
+        private string dbDummyField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public string dbDummy {
+            get {
+                return this.dbDummyField;
+            }
+            set {
+                this.dbDummyField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://isds.czechpoint.cz/v20", ConfigurationName="Mirinex.ISDS.Access.DataBoxAccessPortType")]
+    public interface DataBoxAccessPortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetOwnerInfoFromLoginResponse> GetOwnerInfoFromLoginAsync(Mirinex.ISDS.Access.GetOwnerInfoFromLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetOwnerInfoFromLogin2Response> GetOwnerInfoFromLogin2Async(Mirinex.ISDS.Access.GetOwnerInfoFromLogin2Request request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetUserInfoFromLoginResponse> GetUserInfoFromLoginAsync(Mirinex.ISDS.Access.GetUserInfoFromLoginRequest request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetUserInfoFromLogin2Response> GetUserInfoFromLogin2Async(Mirinex.ISDS.Access.GetUserInfoFromLogin2Request request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    public partial class DataBoxAccessPortTypeClient : System.ServiceModel.ClientBase<Mirinex.ISDS.Access.DataBoxAccessPortType>, Mirinex.ISDS.Access.DataBoxAccessPortType {
+        
+        public DataBoxAccessPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        public System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetOwnerInfoFromLoginResponse> GetOwnerInfoFromLoginAsync(Mirinex.ISDS.Access.GetOwnerInfoFromLoginRequest request) {
+            return base.Channel.GetOwnerInfoFromLoginAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetOwnerInfoFromLogin2Response> GetOwnerInfoFromLogin2Async(Mirinex.ISDS.Access.GetOwnerInfoFromLogin2Request request) {
+            return base.Channel.GetOwnerInfoFromLogin2Async(request);
+        }
+        
+        public System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetUserInfoFromLoginResponse> GetUserInfoFromLoginAsync(Mirinex.ISDS.Access.GetUserInfoFromLoginRequest request) {
+            return base.Channel.GetUserInfoFromLoginAsync(request);
+        }
+        
+        public System.Threading.Tasks.Task<Mirinex.ISDS.Access.GetUserInfoFromLogin2Response> GetUserInfoFromLogin2Async(Mirinex.ISDS.Access.GetUserInfoFromLogin2Request request) {
+            return base.Channel.GetUserInfoFromLogin2Async(request);
+        }
+    }
 }

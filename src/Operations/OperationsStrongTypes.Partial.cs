@@ -1096,6 +1096,24 @@ namespace Mirinex.ISDS.Operations {
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://isds.czechpoint.cz/v20")]
+    public enum tFilesArrayDmFileDmFileMetaType {
+        
+        /// <remarks/>
+        main,
+        
+        /// <remarks/>
+        enclosure,
+        
+        /// <remarks/>
+        signature,
+        
+        /// <remarks/>
+        meta,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
     public partial class tFile {
