@@ -3,6 +3,7 @@ using System.ServiceModel;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Mirinex.ISDS.Access;
+using Mirinex.ISDS.Operations;
 using Mirinex.ISDS.Stubs;
 using Xunit;
 
@@ -31,6 +32,13 @@ namespace Mirinex.ISDS.Tests
         public DataBoxAccessPortTypeClient Access(string username, string password)
         {
             var client = new DataBoxAccessPortTypeClient(new BasicHttpBinding(BasicHttpSecurityMode.None), Address);
+            client.Endpoint.EndpointBehaviors.Add(new HttpBasicAuthEndpointBehavior(username, password, null));
+            return client;
+        }
+
+        public dmOperationsPortTypeClient Operations(string username, string password)
+        {
+            var client = new dmOperationsPortTypeClient(new BasicHttpBinding(BasicHttpSecurityMode.None), Address);
             client.Endpoint.EndpointBehaviors.Add(new HttpBasicAuthEndpointBehavior(username, password, null));
             return client;
         }
