@@ -32,9 +32,9 @@ namespace Mirinex.ISDS
         {
             // Construct the Basic Authentication header with username and password
             var authInfo = _username + ":" + _password;
-            // Encoding.ASCII sends each non-ASCII character as '?'. Example: "user:pass" encodes
+            // Encoding.UTF8 keeps non-ASCII characters. Example: "user:pass" encodes
             // to "dXNlcjpwYXNz".
-            var encodedAuthInfo = Convert.ToBase64String(Encoding.ASCII.GetBytes(authInfo));
+            var encodedAuthInfo = Convert.ToBase64String(Encoding.UTF8.GetBytes(authInfo));
             var authHeader = "Basic " + encodedAuthInfo;
 
             // Add the Authorization header to the HTTP request

@@ -22,5 +22,16 @@ namespace Mirinex.ISDS.Tests
             Assert.Equal("42", sent.Headers["X-Request-Id"]);
             Assert.Equal("Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes("user:pass")), sent.Headers["Authorization"]);
         }
+
+        [Fact]
+        public void BeforeSendRequestKeepsNonAsciiCredentials()
+        {
+            var request = Message.CreateMessage(MessageVersion.Soap11, "");
+
+            new HttpBasicAuthMessageInspector("jiří", "heslo-čř", null).BeforeSendRequest(ref request, null);
+
+            var sent = (HttpRequestMessageProperty)request.Properties[HttpRequestMessageProperty.Name];
+            Assert.Equal("jiří:heslo-čř", Encoding.UTF8.GetString(Convert.FromBase64String(sent.Headers["Authorization"].Substring(6))));
+        }
     }
 }
