@@ -3,39 +3,6 @@ namespace Mirinex.ISDS.Operations {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
-    public partial class tMessageCreateOutput {
-        
-        private string dmIDField;
-        
-        private tStatus dmStatusField;
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
-        public string dmID {
-            get {
-                return this.dmIDField;
-            }
-            set {
-                this.dmIDField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
-        public tStatus dmStatus {
-            get {
-                return this.dmStatusField;
-            }
-            set {
-                this.dmStatusField = value;
-            }
-        }
-    }
-    
-    /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.2.0-preview1.23462.5")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://isds.czechpoint.cz/v20")]
     public partial class tIDMessInput {
         
         private string dmIDField;
@@ -76,12 +43,12 @@ namespace Mirinex.ISDS.Operations {
     public partial class CreateMessageResponse {
         
         [System.ServiceModel.MessageBodyMemberAttribute(Name="CreateMessageResponse", Namespace="http://isds.czechpoint.cz/v20", Order=0)]
-        public tMessageCreateOutput CreateMessageResponse1;
+        public tMStatus CreateMessageResponse1;
         
         public CreateMessageResponse() {
         }
         
-        public CreateMessageResponse(tMessageCreateOutput CreateMessageResponse1) {
+        public CreateMessageResponse(tMStatus CreateMessageResponse1) {
             this.CreateMessageResponse1 = CreateMessageResponse1;
         }
     }

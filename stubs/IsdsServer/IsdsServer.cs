@@ -132,7 +132,7 @@ namespace Mirinex.ISDS.Stubs
         }
 
         // Stores a message from the box to the recipient that the envelope names, if that is a box
-        // of the data file; the dmID (if stored) and the dmStatus of a tMessageCreateOutput.
+        // of the data file; the dmID (if stored) and the dmStatus of a tMStatus.
         private XElement[] Send(XElement box, XElement envelope, XElement files)
         {
             var recipient = (string)envelope.Element(Isds + "dbIDRecipient");

@@ -153,7 +153,7 @@ namespace Mirinex.ISDS.Tests
             };
         }
 
-        private async Task<tMessageCreateOutput> SendFromPoAsync(string recipient)
+        private async Task<tMStatus> SendFromPoAsync(string recipient)
         {
             var input = new tMessageCreateInput
             {
